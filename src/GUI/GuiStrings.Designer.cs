@@ -8,7 +8,7 @@ namespace BelveNex.Resources.SMC.GUI {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class GuiStrings {
+    public partial class GuiStrings {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -1,3 +1,4 @@
+namespace BelveNex.Resources.SMC.GUI {
 public partial class GuiStrings {
     
     public static string PropertyUCsServerUCsDataStoreUCConfigureButton {
@@ -881,4 +882,5 @@ public partial class GuiStrings {
             return ResourceManager.GetString("PropertyUCsTaskAgentUcsDetailsUCAgentHeader", resourceCulture);
         }
     }
+}
 }
