@@ -1,6 +1,7 @@
 using BelveNex.Constructs.v11;
 using BelveNex.Constructs.v11.Licensing;
 using BelveNex.Messages.WCF;
+using BelveNex.Resources.SMC.GUI;
 using BelveNex.Resources.SMC.OperationManager;
 using Xunit;
 
@@ -63,6 +64,17 @@ namespace BelveNex.Resources.SMC.Tests
             Assert.Equal(SmcResourceStrings.TriggerTypeStartup2, LocalizedEnumConverter.GetLocalizedFieldName(TriggerType.StartUp));
             Assert.Equal(SmcResourceStrings.TriggerTypeEmail, LocalizedEnumConverter.GetLocalizedFieldName(TriggerType.Email));
             Assert.Equal(string.Empty, LocalizedEnumConverter.GetLocalizedFieldName((TriggerType)999));
+        }
+
+        [Fact]
+        public void TimeUnitsReadTheGuiTable()
+        {
+            Assert.Equal(GuiStrings.CommonDays, LocalizedEnumConverter.GetLocalizedFieldName(TimeMeasure.Days));
+            Assert.Equal(GuiStrings.CommonHours, LocalizedEnumConverter.GetLocalizedFieldName(TimeMeasure.Hours));
+            Assert.Equal(GuiStrings.CommonMilliseconds, LocalizedEnumConverter.GetLocalizedFieldName(TimeMeasure.Milliseconds));
+            Assert.Equal(GuiStrings.CommonMinutes, LocalizedEnumConverter.GetLocalizedFieldName(TimeMeasure.Minutes));
+            Assert.Equal(GuiStrings.CommonSeconds, LocalizedEnumConverter.GetLocalizedFieldName(TimeMeasure.Seconds));
+            Assert.Equal(string.Empty, LocalizedEnumConverter.GetLocalizedFieldName((TimeMeasure)999));
         }
 
         [Fact]
