@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using BelveNex.Resources.SMC.GUI;
 using BelveNex.Resources.SMC.OperationManager;
 using Xunit;
 
@@ -13,6 +14,7 @@ namespace BelveNex.Resources.SMC.Tests
         [Theory]
         [InlineData(typeof(SmcResourceStrings))]
         [InlineData(typeof(OperationManagerStrings))]
+        [InlineData(typeof(GuiStrings))]
         public void EveryPropertyReturnsItsText(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
