@@ -253,7 +253,7 @@ namespace BelveNex.Resources.SMC
                 // Reached only by values that match no case above.
                 default:
                 {
-                    if(int.Parse(constructRunResultType.ToString()) == (int)ConstructRunResultType.Timeout)
+                    if(constructRunResultType == ConstructRunResultType.Timeout)
                     {
                         itemName = SmcResourceStrings.ConstructRunResultTimedOut;
                     }
